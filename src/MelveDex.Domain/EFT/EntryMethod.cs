@@ -1,0 +1,15 @@
+/// <summary>
+/// Read types
+/// </summary>
+namespace MelveDex.Domain.EFT
+{
+    public enum EntryMethod
+    {
+        Any,
+        None,
+        Unknown,
+        Swipe,
+        Tap,
+        Insert
+    } 
+}

@@ -1,0 +1,7 @@
+namespace MelveDex.Domain.EFT
+{
+    public enum GiftCardResultCode
+    {
+        Approved, Completed, Captured, Declined, Voided, Unknown
+    }
+}

@@ -1,0 +1,9 @@
+namespace MelveDex.Domain.EFT
+{
+    public enum GiftCardVerificationMethod
+    {
+        Keyed,
+        Swiped,
+        Unknown
+    };
+}

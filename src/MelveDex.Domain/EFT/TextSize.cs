@@ -1,0 +1,10 @@
+namespace MelveDex.Domain.EFT
+{
+    public enum TextSize
+    {
+        SMALL,
+        MEDIUM,
+        LARGE,
+        BIG
+    }
+}

@@ -1,0 +1,8 @@
+namespace MelveDex.Domain.EFT
+{
+    public enum TextWeight
+    {
+        NORMAL,
+        BOLD
+    }
+}

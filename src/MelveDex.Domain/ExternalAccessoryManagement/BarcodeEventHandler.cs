@@ -1,0 +1,4 @@
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public delegate void BarcodeEventHandler(string code, BarcodeType type);
+}

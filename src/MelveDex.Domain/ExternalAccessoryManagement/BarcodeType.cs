@@ -1,0 +1,9 @@
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public enum BarcodeType
+    {
+        Unknown,
+        Barcode,
+        QRCode
+    }
+}

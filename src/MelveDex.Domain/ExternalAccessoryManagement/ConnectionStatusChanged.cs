@@ -1,0 +1,7 @@
+/// <summary>
+/// Connection status handler delegate
+/// </summary>
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public delegate void ConnectionStatusChanged(ConnectionStatus connectionStatus);
+}

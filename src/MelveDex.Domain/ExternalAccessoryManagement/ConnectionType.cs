@@ -1,0 +1,12 @@
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public enum ConnectionType
+    {
+        Local,
+        Cloud,
+        TCP,
+        USB,
+        Bluetooth,
+        Unknown
+    }
+}

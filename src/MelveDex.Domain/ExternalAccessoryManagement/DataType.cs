@@ -1,0 +1,12 @@
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public enum DataType
+    {
+        String,
+        Int,
+        Bool,
+        Decimal,
+        ConnectionType,
+        Date,
+    }
+}

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    public interface IReader
+    {
+        Task<ReaderResponse> ReadAsync(ReaderRequest readerRequest);
+    }
+}

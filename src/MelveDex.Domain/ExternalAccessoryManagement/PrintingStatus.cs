@@ -1,0 +1,7 @@
+namespace MelveDex.Domain.ExternalAccessoryManagement
+{
+    /// <summary>
+    /// Printing status handler delegate
+    /// </summary>
+    public delegate void PrintingStatus(string status);
+}
