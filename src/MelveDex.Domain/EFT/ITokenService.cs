@@ -1,0 +1,9 @@
+namespace MelveDex.Domain.EFT
+{
+    /// <summary>
+    /// Interface for a token service.
+    /// </summary>
+    public interface ITokenService
+    {
+    }
+}
