@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
 using Xunit;
