@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using MelveDex.Domain.EFT;
 using MelveDex.Domain.ExternalAccessoryManagement;
+using MelveDex.Domain.Resources;
 using Xunit;
 
 namespace MelveDex.Domain.Tests
@@ -43,6 +45,13 @@ namespace MelveDex.Domain.Tests
             Assert.Equal(unknown, ErrorCode(uncoded));
             Assert.Same(Inner, uncoded.InnerException);
             Assert.Equal(unknown, ErrorCode(bare));
+        }
+
+        [Fact]
+        public void EachEFTMessageHasItsOwnText()
+        {
+            var texts = typeof(EFTExceptionMessages).GetFields().Select(field => (string)field.GetValue(null)).ToList();
+            Assert.Equal(texts.Count, texts.Distinct().Count());
         }
 
         [Fact]

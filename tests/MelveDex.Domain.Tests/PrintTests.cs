@@ -20,9 +20,9 @@ namespace MelveDex.Domain.Tests
             Assert.Equal("[ReaderRequest: DisplayText=Scan badge; ReadType=RFID]", new ReaderRequest { DisplayText = "Scan badge", ReadType = ReadType.RFID }.ToString());
             Assert.Equal("[ReaderResponse: Data=0042; ReadType=MSR]", new ReaderResponse { Data = "0042", ReadType = ReadType.MSR }.ToString());
 
-            var ids = new TransactionIdentification { TransactionId = "T1", EFTTransactionId = "E1", TransactionDateTime = "261211120000", AdditionalId = "A1", BatchNumber = "B1" };
-            Assert.Equal("[TransactionIdentification: TransactionId=T1; EFTTransactionId=E1; TransactionDateTime=261211120000; AdditionalId=A1; BatchNumber=B1]", ids.ToString());
-            Assert.Equal("[TransactionIdentification: \n   TransactionId=T1; \n   EFTTransactionId=E1; \n   TransactionDateTime=261211120000; \n   AdditionalId=A1; \n   BatchNumber=B1]", ids.PrettyPrint());
+            var ids = new TransactionIdentification { TransactionId = "T1", EFTTransactionId = "E1", MerchantOrderId = "M1", TransactionDateTime = "261211120000", AdditionalId = "A1", BatchNumber = "B1" };
+            Assert.Equal("[TransactionIdentification: TransactionId=T1; EFTTransactionId=E1; MerchantOrderId=M1; TransactionDateTime=261211120000; AdditionalId=A1; BatchNumber=B1]", ids.ToString());
+            Assert.Equal("[TransactionIdentification: \n   TransactionId=T1; \n   EFTTransactionId=E1; \n   MerchantOrderId=M1; \n   TransactionDateTime=261211120000; \n   AdditionalId=A1; \n   BatchNumber=B1]", ids.PrettyPrint());
 
             var android = new AndroidResponse { Intent = "pay", Context = "app", RequestCode = 7, ResultCode = 0 };
             Assert.Equal("[AndroidResponse: Intent=pay; Context=app; RequestCode=7; ResultCode=0]", android.ToString());

@@ -82,6 +82,7 @@ namespace MelveDex.Domain.Tests
             Assert.Equal("[ReportResponse: Receipt=[Receipt: ReceiptType=ZReport; ReceiptLines="
                 + "[ReceiptLine: Text=Total 3; TextSize=BIG; TextWeight=NORMAL],"
                 + "[ReceiptLine: Text=End; TextSize=SMALL; TextWeight=NORMAL]]]", report.ToString());
+            Assert.Equal("[ReportResponse: Receipt=]", new ReportResponse { Receipt = null }.ToString());
         }
     }
 }

@@ -31,7 +31,7 @@ namespace MelveDex.Domain.EFT
 	    public override string ToString()
 	    {
             return string.Format("[ReportResponse: {0}={1}]", "Receipt",
-               this.Receipt.ToString());  
+               this.Receipt?.ToString());  
 	     
 	    }
 	}

@@ -73,6 +73,7 @@ namespace MelveDex.Domain.EFT
             return "[TransactionIdentification: " +
                 "TransactionId=" + this.TransactionId + "; " + 
 				"EFTTransactionId=" + this.EFTTransactionId + "; " + 
+				"MerchantOrderId=" + this.MerchantOrderId + "; " + 
 				"TransactionDateTime=" + this.TransactionDateTime + "; " + 
 				"AdditionalId=" + this.AdditionalId + "; " + 
 				"BatchNumber=" + this.BatchNumber + "]";
@@ -89,6 +90,7 @@ namespace MelveDex.Domain.EFT
             return "[TransactionIdentification: \n" +
                 "   TransactionId=" + this.TransactionId + "; \n" +
 				"   EFTTransactionId=" + this.EFTTransactionId + "; \n" +
+				"   MerchantOrderId=" + this.MerchantOrderId + "; \n" +
 				"   TransactionDateTime=" + this.TransactionDateTime + "; \n" +
 				"   AdditionalId=" + this.AdditionalId + "; \n" +
 				"   BatchNumber=" + this.BatchNumber + "]";

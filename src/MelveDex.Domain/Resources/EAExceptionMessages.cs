@@ -19,6 +19,6 @@ namespace MelveDex.Domain.Resources
         public const string PairStatusException = "Could not get pair status";
         public const string GetPropertiesException = "Could not get terminal properties";
         public const string Authentication = "Could not authenticate";
-        public const string UpdateException = "Something whent wrong when updating the terminal";
+        public const string UpdateException = "Something went wrong when updating the terminal";
     }
 }

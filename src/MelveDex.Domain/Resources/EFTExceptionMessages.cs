@@ -30,7 +30,7 @@ namespace MelveDex.Domain.Resources
         public const string GetTokenSubscriptionException = "Could not get token for subscription";
         public const string PairException = "Could not pair with the terminal";
         public const string SignatureVerificationException = "Could not verify the signature";
-        public const string VoiceAuthException = "Could not verify the signature";
+        public const string VoiceAuthException = "Could not verify the voice authentication";
         public const string AmountConfirmException = "Could not confirm the amount";
         public const string QRPurchaseException = "Could not complete the QR purchase";
         public const string QRRefundException = "Could not complete the QR refund";
